@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Web.UI;
+using DevExpress.Web.ASPxClasses;
 using DevExpress.Web.ASPxClasses.Internal;
 using DevExpress.Web.ASPxHtmlEditor;
 using Xunit;
@@ -43,6 +45,7 @@ namespace WebControls.Tests {
             Assert.Same(cut, toolbar.Items[1]);
             Assert.Same(cut, toolbar.Items.FindByText("Cut"));
             Assert.Null(toolbar.Items.FindByText("cut"));
+            Assert.Throws<ArgumentException>(() => ((Collection)toolbar.Items).Add(new HtmlEditorToolbar()));
             cut.Visible = false;
             Assert.Equal(2, toolbar.Items.GetVisibleItemCount());
             Assert.Same(custom, toolbar.Items.GetVisibleItem(1));
