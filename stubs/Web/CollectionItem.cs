@@ -26,6 +26,10 @@ namespace DevExpress.Web.ASPxClasses {
         protected object GetEnumProperty(string key, object defaultValue) {
             return ViewState[key] ?? defaultValue;
         }
+        /// <summary>
+        /// The value is stored even when it is the default, so that a reset made while view state is
+        /// tracked is saved too.
+        /// </summary>
         protected void SetEnumProperty(string key, object defaultValue, object value) {
             ViewState[key] = value;
         }
