@@ -12,7 +12,7 @@ namespace DevExpress.XtraScheduler {
             Member = member;
             ValueType = valueType;
         }
-        public FieldValueType ValueType { get; set; }
+        public FieldValueType ValueType { get; private set; }
         public override Type Type { get { return Type.GetType("System." + (TypeCode)ValueType); } }
         protected override object GetValueCore(PersistentObject obj) {
             object value;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 namespace DevExpress.XtraScheduler {
     public abstract class CustomFieldMappingCollectionBase<T> : IEnumerable<CustomFieldMapping> where T : PersistentObject {
         readonly List<CustomFieldMapping> mappings = new List<CustomFieldMapping>();
-        public int Count { get { return mappings.Count; } }
         public CustomFieldMapping this[int index] { get { return mappings[index]; } }
         /// <summary>
         /// The first mapping of that name, or null.
