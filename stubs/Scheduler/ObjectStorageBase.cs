@@ -6,20 +6,17 @@ using DevExpress.XtraScheduler.Data;
 
 namespace DevExpress.XtraScheduler {
     public abstract class ObjectStorageBase<T> where T : PersistentObject, new() {
-        readonly SchedulerStorageBase storage;
         readonly MappingInfoBase<T> mappings;
         readonly CustomFieldMappingCollectionBase<T> customFieldMappings;
         readonly DataManager<T> dataManager;
         readonly List<T> items = new List<T>();
         protected ObjectStorageBase(SchedulerStorageBase storage) {
-            this.storage = storage;
             mappings = CreateMappingInfo();
             mappings.Changed += delegate { UpdateKeyFieldName(); };
             customFieldMappings = CreateCustomMappingsCollection();
             dataManager = CreateDataManager();
             UpdateKeyFieldName();
         }
-        public SchedulerStorageBase Storage { get { return storage; } }
         public IList<T> Items { get { return items; } }
         protected internal MappingInfoBase<T> InnerMappings { get { return mappings; } }
         protected internal CustomFieldMappingCollectionBase<T> InnerCustomFieldMappings { get { return customFieldMappings; } }
