@@ -98,6 +98,9 @@ namespace WebControls.Tests {
             Assert.Equal("print.png", print.GetImageProperties().Url);
             print.ViewStyle = ViewStyle.Text;
             Assert.Null(print.GetImageProperties());
+            ToolbarCopyButton undocked = new ToolbarCopyButton();
+            undocked.Image.Url = "copy.png";
+            Assert.Equal("copy.png", undocked.GetImageProperties().Url);
         }
 
         [Fact]

@@ -32,12 +32,12 @@ namespace DevExpress.Web.ASPxHtmlEditor {
 		}
 		/// <summary>
 		/// Null while the image is hidden. User-set image properties are copied over the resource
-		/// image, so they win.
+		/// image, so they win; without an HtmlEditorBarDockControl only they are given.
 		/// </summary>
 		protected internal override ToolbarItemImageProperties GetImageProperties() {
 			ToolbarItemImageProperties imageProperties = null;
 			if(IsImageVisible()) {
-				imageProperties = GetResourceImageProperties();
+				imageProperties = GetResourceImageProperties() ?? new ToolbarItemImageProperties();
 				imageProperties.CopyFrom(base.GetImageProperties());
 			}
 			return imageProperties;
